@@ -1,0 +1,7 @@
+namespace telmeren.Synebex.Data
+{
+    public class Measurement
+    {
+        public ConfigFile ConfigFile { get; set; }
+    }
+}
