@@ -34,8 +34,8 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
                 this.updatingProperties = true;
                 this.propLeft = value;
                 
-                this.l_AreaHeight.Text = this.propLeft.Height.ToString();
-                this.l_AreaWidth.Text = this.propLeft.Width.ToString();
+                this.l_AreaHeight.Value = this.propLeft.Height;
+                this.l_AreaWidth.Value = this.propLeft.Width;
                 this.l_Center.Text = "CENTER [" + this.propLeft.Center.X.ToString() + ", " + this.propLeft.Center.Y.ToString() + "]";
 
                 // The factor spinners are shared by both sides. Assigning Value throws if the
@@ -67,8 +67,8 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
                 this.updatingProperties = true;
                 this.propRight = value;
 
-                this.r_AreaHeight.Text = this.propRight.Height.ToString();
-                this.r_AreaWidth.Text = this.propRight.Width.ToString();
+                this.r_AreaHeight.Value = this.propRight.Height;
+                this.r_AreaWidth.Value = this.propRight.Width;
                 this.r_Center.Text = "CENTER [" + this.propRight.Center.X.ToString() + ", " + this.propRight.Center.Y.ToString() + "]";
 
                 // These overwrite the shared spinners set by PropertiesLeft. Every caller sets
