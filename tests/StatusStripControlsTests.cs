@@ -26,7 +26,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
             return result;
         }
 
-        private static Form NewStrip(ToolStripItem item)
+        private static Form ShowOnStrip(ToolStripItem item)
         {
             StatusStrip strip = new StatusStrip();
             strip.Items.Add(item);
@@ -40,7 +40,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
         public void LabelTextFromWorkerLandsOnUiThread()
         {
             SafeToolStripLabel label = new SafeToolStripLabel();
-            using (NewStrip(label))
+            using (ShowOnStrip(label))
             {
                 string read = OnWorker(() =>
                 {
@@ -56,7 +56,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
         public void ProgressValueFromWorkerLandsOnUiThread()
         {
             SafeToolStripProgressBar bar = new SafeToolStripProgressBar();
-            using (NewStrip(bar))
+            using (ShowOnStrip(bar))
             {
                 int read = OnWorker(() =>
                 {
