@@ -100,7 +100,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             set
             {
                 data = value;
-                // data must be set with a ConfigFile whenever the checkbox is checked.
+                // While the checkbox is checked, the measurement handed in must hold a ConfigFile.
                 if (this.chkUseMeasurementFilterSettings.Checked)
                 {
                     this.PropertiesLeft = new ImagePropertiesLeft(data.ConfigFile.ImagePropertiesLeft);
@@ -171,9 +171,9 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
 
             if (!this.userIsEditing)
             {
-                if (this.chkUseMeasurementFilterSettings.Checked)
+                // Until a measurement is handed in, a checked box keeps the generic objects, as on open.
+                if (this.chkUseMeasurementFilterSettings.Checked && this.data != null)
                 {
-                    // Requires Measurement to have been set, otherwise data is null.
                     this.PropertiesLeft = new ImagePropertiesLeft(this.data.ConfigFile.ImagePropertiesLeft);
                     this.PropertiesRight = new ImagePropertiesRight(this.data.ConfigFile.ImagePropertiesRight);
                 }
@@ -192,9 +192,10 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
 
         private void Options_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Hiding instead of closing keeps this instance and its settings for the next Show.
+            // Hiding instead of closing keeps this instance and its settings for the next Show; an
+            // application exit or shutdown still closes it.
             this.Visible = false;
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
         }
 
         #region Events
@@ -315,8 +316,12 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
 
         private void btnLoadFilterFromMeasurement_Click(object sender, EventArgs e)
         {
-            // Needs Measurement set. Replacing the generic objects makes these values the fallback
-            // for later unchecks.
+            // With no measurement there is nothing to load. Replacing the generic objects makes these
+            // values the fallback for later unchecks.
+            if (this.data == null)
+            {
+                return;
+            }
             this.propLeftGeneric = new ImagePropertiesLeft(this.data.ConfigFile.ImagePropertiesLeft);
             this.propRightGeneric = new ImagePropertiesRight(this.data.ConfigFile.ImagePropertiesRight);
             this.PropertiesLeft = this.propLeftGeneric;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using telmeren.Synebex.Core;
@@ -91,6 +92,11 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
                 Assert.True(Find<Button>(form, "btnLoadFilterFromMeasurement").Visible);
                 Assert.True(form.NewEdgeDetection);
 
+                // With no measurement yet, checking it again keeps the generic settings.
+                box.Checked = true;
+                Assert.Equal(100, form.PropertiesLeft.Width);
+                box.Checked = false;
+
                 // While unchecked a measurement is only stored.
                 form.Measurement = NewMeasurement();
                 Assert.Equal(100, form.PropertiesLeft.Width);
@@ -103,7 +109,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
 
                 box.Checked = false;
                 Assert.Equal(100, form.PropertiesLeft.Width);
-                Assert.Equal(3, this.events.FindAll(e => e.PropertyWindowsChanged).Count);
+                Assert.Equal(5, this.events.FindAll(e => e.PropertyWindowsChanged).Count);
             }
         }
 
@@ -112,11 +118,14 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
         {
             using (OptionsForm form = this.Open())
             {
+                Button load = Find<Button>(form, "btnLoadFilterFromMeasurement");
                 form.UseMeasurementFilterSettings = false;
+                load.PerformClick();
+                Assert.Equal(300, form.PropertiesLeft.Height);
                 form.Measurement = NewMeasurement();
                 this.events.Clear();
 
-                Find<Button>(form, "btnLoadFilterFromMeasurement").PerformClick();
+                load.PerformClick();
                 Assert.Equal(250, form.PropertiesLeft.Height);
                 Assert.True(Assert.Single(this.events).PropertyWindowsChanged);
 
@@ -259,6 +268,11 @@ namespace telmeren.Synebex.Shirt.BatchProcessing.Tests
                 form.Show();
                 Assert.True(form.Visible);
                 Assert.Equal(120, form.PropertiesLeft.Width);
+
+                CancelEventArgs exit = new CancelEventArgs();
+                Application.Exit(exit);
+                Assert.False(exit.Cancel);
+                Assert.True(form.IsDisposed);
             }
         }
     }
