@@ -200,7 +200,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.button1.TabIndex = 18;
             this.button1.Tag = "left";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.propLeft_Move);
+            this.button1.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // panel2
             // 
@@ -258,7 +258,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.button2.TabIndex = 17;
             this.button2.Tag = "right";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.propLeft_Move);
+            this.button2.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // button3
             // 
@@ -269,7 +269,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.button3.TabIndex = 19;
             this.button3.Tag = "up";
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.propLeft_Move);
+            this.button3.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // button4
             // 
@@ -280,7 +280,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.button4.TabIndex = 20;
             this.button4.Tag = "down";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.propLeft_Move);
+            this.button4.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // grpFilterLeftSettings
             // 
@@ -318,7 +318,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.FilterAreaLeft.TabIndex = 18;
             this.FilterAreaLeft.Tag = "left";
             this.FilterAreaLeft.UseVisualStyleBackColor = true;
-            this.FilterAreaLeft.Click += new System.EventHandler(this.propLeft_Move);
+            this.FilterAreaLeft.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // panel1
             // 
@@ -376,7 +376,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.FilterAreaRight.TabIndex = 17;
             this.FilterAreaRight.Tag = "right";
             this.FilterAreaRight.UseVisualStyleBackColor = true;
-            this.FilterAreaRight.Click += new System.EventHandler(this.propLeft_Move);
+            this.FilterAreaRight.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // FilterAreaUp
             // 
@@ -387,7 +387,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.FilterAreaUp.TabIndex = 19;
             this.FilterAreaUp.Tag = "up";
             this.FilterAreaUp.UseVisualStyleBackColor = true;
-            this.FilterAreaUp.Click += new System.EventHandler(this.propLeft_Move);
+            this.FilterAreaUp.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // FilterAreaDown
             // 
@@ -398,7 +398,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.FilterAreaDown.TabIndex = 20;
             this.FilterAreaDown.Tag = "down";
             this.FilterAreaDown.UseVisualStyleBackColor = true;
-            this.FilterAreaDown.Click += new System.EventHandler(this.propLeft_Move);
+            this.FilterAreaDown.Click += new System.EventHandler(this.FilterArea_Move);
             // 
             // label14
             // 

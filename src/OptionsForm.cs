@@ -257,7 +257,7 @@ namespace telmeren.Synebex.Shirt.BatchProcessing
             this.userIsEditing = false;
         }
 
-        private void propLeft_Move(object sender, EventArgs e)
+        private void FilterArea_Move(object sender, EventArgs e)
         {
             this.userIsEditing = true;
             Button myButton = sender as Button;
