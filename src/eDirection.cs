@@ -1,5 +1,3 @@
-using telmeren.Synebex.Shirt.BatchProcessing.Controls;
-
 namespace telmeren.Synebex.Shirt.BatchProcessing
 {
     /// <summary>
